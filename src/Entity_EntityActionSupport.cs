@@ -282,4 +282,21 @@ namespace Sage.Windows.Forms.EntityActions
             get { return _action; }
         }
     }
+
+    /// <summary>
+    /// Provides the argument for the host control to query where the current row stands within its data.
+    /// </summary>
+    public class QueryRowPositionEventArgs : System.EventArgs
+    {
+        private DataRowPosition _ePosition;
+
+        /// <summary>
+        /// Gets or sets the position of the current row, as answered by the handler.
+        /// </summary>
+        public DataRowPosition RowPosition
+        {
+            get { return _ePosition; }
+            set { _ePosition = value; }
+        }
+    }
 }
